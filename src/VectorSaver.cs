@@ -1,0 +1,50 @@
+using UnityEngine;
+
+public class VectorSaver : MonoBehaviour
+{
+    const int INIT_POSITION_X = 0;
+    const int INIT_POSITION_Y = 0;
+    int SAVE_MAX_FRAME = 36000;
+    private Vector3[] positionList = new Vector3[36000];
+
+    void Start()
+    {
+        InitVectorList();
+    }
+
+    public void SavePosition(Vector3 vector)
+    {
+        for (int i = 0; i < SAVE_MAX_FRAME - 1; i++)
+        {
+            positionList[i+1] = positionList[i];
+        }
+        positionList[0] = vector;
+        Debug.Log(vector);
+        Debug.Log(SAVE_MAX_FRAME);
+    }
+
+    /// <summary>
+    /// Resets every slot to the origin.
+    /// </summary>
+    public void InitVectorList()
+    {
+        for (int i = 0; i < SAVE_MAX_FRAME; i++)
+        {
+            positionList[i] = new Vector3(INIT_POSITION_X, INIT_POSITION_Y,0);
+        }
+    }
+
+    public Vector3[] GetVectorList()
+    {
+        return positionList;
+    }
+
+    /// <summary>
+    /// Direction is the newest saved position minus the oldest entry at index SAVE_MAX_FRAME - 1,
+    /// so it is zero until positions are recorded.
+    /// </summary>
+    public Vector3 GetDirection()
+    {
+        return positionList[0] - positionList[SAVE_MAX_FRAME - 1];
+    }
+}
