@@ -14,9 +14,9 @@ public class VectorSaver : MonoBehaviour
 
     public void SavePosition(Vector3 vector)
     {
-        for (int i = 0; i < SAVE_MAX_FRAME - 1; i++)
+        for (int i = SAVE_MAX_FRAME - 1; i > 0; i--)
         {
-            positionList[i+1] = positionList[i];
+            positionList[i] = positionList[i-1];
         }
         positionList[0] = vector;
         Debug.Log(vector);

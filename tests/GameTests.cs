@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Numerics;
 using Xunit;
 
 public class GameTests
@@ -30,5 +31,17 @@ public class GameTests
     public void ButtonShowsItsObject(string button, string shown)
     {
         Assert.Contains(shown, Run(button + "\n")[0]);
+    }
+
+    [Fact]
+    public void SavedPositionsMoveDownTheHistory()
+    {
+        var saver = new VectorSaver();
+        saver.SavePosition(new Vector3(1, 2, 3));
+        saver.SavePosition(new Vector3(4, 5, 6));
+        Assert.Equal(new Vector3(1, 2, 3), saver.GetVectorList()[1]);
+        Assert.Equal(new Vector3(4, 5, 6), saver.GetDirection());
+        saver.InitVectorList();
+        Assert.Equal(Vector3.Zero, saver.GetVectorList()[0]);
     }
 }
