@@ -4,8 +4,8 @@ public class VectorSaver : MonoBehaviour
 {
     const int INIT_POSITION_X = 0;
     const int INIT_POSITION_Y = 0;
-    int SAVE_MAX_FRAME = 36000;
-    private Vector3[] positionList = new Vector3[36000];
+    const int SAVE_MAX_FRAME = 36000;
+    private Vector3[] positionList = new Vector3[SAVE_MAX_FRAME];
 
     void Start()
     {
